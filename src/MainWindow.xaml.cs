@@ -58,15 +58,13 @@ namespace WakeOnLan
                     String ipAdress = EnteredIp.Text;
                     try
                     {
-                        // Convert.ToInt16 accepts -32768 to 32767, so ports above 32767 are
-                        // rejected as invalid even though UDP allows up to 65535.
-                        int portNumber = Convert.ToInt16(EnteredPort.Text);
+                        int portNumber = Convert.ToUInt16(EnteredPort.Text);
 
                         //Class þar sem Magic er sent.
                         SendMagicPacket.WakeUp(macOut, ipAdress, portNumber);
                         // The port is stored only after WakeUp returns, which it does even when
                         // sending failed, since it reports errors itself.
-                        Settings.Default.port = Convert.ToInt16(EnteredPort.Text);
+                        Settings.Default.port = Convert.ToUInt16(EnteredPort.Text);
                         Settings.Default.Save();
                     }
                     catch (Exception)
@@ -110,7 +108,7 @@ namespace WakeOnLan
                 Settings.Default.b6 = EnteredMacAdress6.Text;
                 // A port that does not parse makes this throw after the other fields are set, so
                 // Save is skipped and none of them are written.
-                Settings.Default.port = Convert.ToInt16(EnteredPort.Text);
+                Settings.Default.port = Convert.ToUInt16(EnteredPort.Text);
                 Settings.Default.Save();
             }
             catch (Exception)
