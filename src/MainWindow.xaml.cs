@@ -106,9 +106,12 @@ namespace WakeOnLan
                 Settings.Default.b4 = EnteredMacAdress4.Text;
                 Settings.Default.b5 = EnteredMacAdress5.Text;
                 Settings.Default.b6 = EnteredMacAdress6.Text;
-                // A port that does not parse makes this throw after the other fields are set, so
-                // Save is skipped and none of them are written.
-                Settings.Default.port = Convert.ToUInt16(EnteredPort.Text);
+                // A port that does not parse keeps the saved one, so the other fields are still
+                // written.
+                if (ushort.TryParse(EnteredPort.Text, out var port))
+                {
+                    Settings.Default.port = port;
+                }
                 Settings.Default.Save();
             }
             catch (Exception)

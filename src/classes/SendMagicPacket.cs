@@ -6,7 +6,7 @@ namespace WakeOnLan.classes
     {
         public static void WakeUp(byte[] mac, string ipAdress, int portNumber)
         {
-            var udpConnection = new UdpClient();
+            using var udpConnection = new UdpClient();
             // A connect failure, and any build error such as a short mac array, ends up in the
             // outer message.
             try
