@@ -55,13 +55,12 @@ namespace WakeOnLan
 
                 if (ValidateIpAdress.IsIpvalid(EnteredIp.Text))
                 {
-                    String ipAdress = EnteredIp.Text;
                     try
                     {
                         int portNumber = Convert.ToUInt16(EnteredPort.Text);
 
                         //Class þar sem Magic er sent.
-                        SendMagicPacket.WakeUp(macOut, ipAdress, portNumber);
+                        SendMagicPacket.WakeUp(macOut, EnteredIp.Text, portNumber);
                         // The port is stored only after WakeUp returns, which it does even when
                         // sending failed, since it reports errors itself.
                         Settings.Default.port = Convert.ToUInt16(EnteredPort.Text);
